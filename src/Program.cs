@@ -19,10 +19,10 @@ class Program {
 
             // Swapping them turns GX011234.mp4 into GX1234-01.mp4, so all chapters of one
             // recording sort together.
-            var mformat = $"{match.Groups[1].Value}{match.Groups[3].Value}-{match.Groups[2].Value}.{match.Groups[4].Value}";
+            var newName = $"{match.Groups[1].Value}{match.Groups[3].Value}-{match.Groups[2].Value}.{match.Groups[4].Value}";
 
-            Console.WriteLine(fileName + " -> " + mformat);
-            File.Move(f, Path.Combine(Path.GetDirectoryName(f), mformat));
+            Console.WriteLine(fileName + " -> " + newName);
+            File.Move(f, Path.Combine(Path.GetDirectoryName(f), newName));
         }
 
         Console.WriteLine("Press any key to exit");
